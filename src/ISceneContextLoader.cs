@@ -1,0 +1,5 @@
+namespace DragonBox.Zenject.SceneContextHierarchy;
+
+public interface ISceneContextLoader
+{
+}

@@ -1,0 +1,6 @@
+namespace DragonBox.Geometry.Menus.Intro;
+
+public class ScIntro
+{
+    public static bool DisableGUI;
+}

@@ -1,0 +1,2 @@
+// Stand-in for Zenject, which the commands only import.
+namespace Zenject;
